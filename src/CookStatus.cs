@@ -1,0 +1,17 @@
+namespace WpfApp1
+{
+    using System.Collections.Generic;
+    
+    public partial class CookStatus
+    {
+        public CookStatus()
+        {
+            this.Order = new HashSet<Order>();
+        }
+    
+        public int ID { get; set; }
+        public string Title { get; set; }
+    
+        public virtual ICollection<Order> Order { get; set; }
+    }
+}

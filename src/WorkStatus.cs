@@ -1,0 +1,17 @@
+namespace WpfApp1
+{
+    using System.Collections.Generic;
+    
+    public partial class WorkStatus
+    {
+        public WorkStatus()
+        {
+            this.Emploee = new HashSet<Emploee>();
+        }
+    
+        public int ID { get; set; }
+        public string Title { get; set; }
+    
+        public virtual ICollection<Emploee> Emploee { get; set; }
+    }
+}
