@@ -50,10 +50,16 @@ namespace WpfApp1.Tests
         }
 
         [Fact]
-        public void OrderPriceSumsItsDishes()
+        public void OrderListRowReadsWaiterStatusesAndPrice()
         {
             using (var context = new kafe2Entities())
-                Assert.Equal(550.5, context.Order.ToList().First(x => x.ID == 1).Price);
+            {
+                var order = context.Order.ToList().First(x => x.ID == 1);
+                Assert.Equal("Петрова А.С.", order.Emploee.EmploeeName);
+                Assert.Equal("Готовится", order.CookStatus.Title);
+                Assert.Equal("Не оплачен", order.PayStatus.Title);
+                Assert.Equal(550.5, order.Price);
+            }
         }
 
         [Fact]
