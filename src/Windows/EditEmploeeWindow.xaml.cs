@@ -20,12 +20,19 @@ namespace WpfApp1.Windows
 			EmploeeTb.Text = $"{emp.Surname} {emp.Name[0]}.{emp.Middlename[0]}.";
 
 			StatusCb.ItemsSource = Helper.GetContext().WorkStatus.ToList();
-	
+			StatusCb.SelectedItem = emp.WorkStatus;
 		}
 
 		private void ConfirmBtn_Click(object sender, RoutedEventArgs e)
 		{
-
+			if (StatusCb.SelectedItem == null)
+			{
+				MessageBox.Show("Выберите статус");
+				return;
+			}
+			Helper.GetContext().Emploee.Where(x => x.ID == id).FirstOrDefault().StatusID = (StatusCb.SelectedItem as WorkStatus).ID;
+			Helper.GetContext().SaveChanges();
+			this.Close();
 		}
 	}
 }
