@@ -33,7 +33,9 @@ namespace WpfApp1.Windows
 
 		private void RegistrationBtn_Click(object sender, RoutedEventArgs e)
 		{
-
+			RegistrationWindow window = new RegistrationWindow();
+			window.ShowDialog();
+			emploeeList.ItemsSource = Helper.GetContext().Emploee.ToList();
 		}
 	}
 }
