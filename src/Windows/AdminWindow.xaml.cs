@@ -18,7 +18,7 @@ namespace WpfApp1.Windows
             emploeeWindow.ShowDialog();
         }
 
-        private void OrderRnt_Click(object sender, RoutedEventArgs e)
+        private void OrderBtn_Click(object sender, RoutedEventArgs e)
         {
             OrderWindow orderWindow = new OrderWindow();
             orderWindow.ShowDialog();
