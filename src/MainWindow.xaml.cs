@@ -22,13 +22,11 @@ namespace WpfApp1
             string login = loginTb.Text;
             string password = passwordTb.Password;
             int PID = 0;
-            int fID = 0;
             DbSet<Emploee> loginemp = Helper.GetContext().Emploee;
             if (loginemp.Any(x => x.Login == login && x.Password == password))
             {
 
                 PID = loginemp.Where(i => i.Login == login && i.Password == password).Select(i => i.PositionID).FirstOrDefault();
-                fID = loginemp.Where(i => i.Login == login && i.Password == password).Select(i => i.ID).FirstOrDefault();
 
                 if (PID == 1)
                 {
